@@ -1,0 +1,5 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.Versioning;
+
+using CultureInfo = System.Globalization.CultureInfo;
+using Missing = System.Reflection.Missing;
