@@ -89,9 +89,9 @@ namespace GARRODOR.App
 			if (idx >= 0)
 			{
 				OpenForm();
-				// The grid row index is used directly as the DataTable row index, so both must
-				// keep the same order.
-				form.GetData(int.Parse(dt.Rows[idx]["ID"].ToString()));
+				// The grid shows the table's view, which a click on a column header sorts, so the
+				// grid row index is read through that view.
+				form.GetData(int.Parse(dt.DefaultView[idx]["ID"].ToString()));
 			}
 		}
 
@@ -107,14 +107,14 @@ namespace GARRODOR.App
 				}
 				// Selecting the built-in administrator (ID 1) cancels the whole delete, including
 				// every other selected row.
-				if (dt.Rows[idx]["ID"].ToString() == "1")
+				if (dt.DefaultView[idx]["ID"].ToString() == "1")
 				{
 					MessageBox.Show("内置管理员不能删除！");
 					return;
 				}
 				// Each ID is parsed as an integer before joining, so the IN list holds only
 				// numbers and commas, e.g. "3,7".
-				s += int.Parse(dt.Rows[idx]["ID"].ToString()).ToString();
+				s += int.Parse(dt.DefaultView[idx]["ID"].ToString()).ToString();
 			}
 			if (s != "")
 			{
@@ -134,7 +134,7 @@ namespace GARRODOR.App
 			{
 				int idx = dataGridView1.SelectedCells[0].OwningRow.Index;
 				OpenForm();
-				form.GetData(int.Parse(dt.Rows[idx]["ID"].ToString()));
+				form.GetData(int.Parse(dt.DefaultView[idx]["ID"].ToString()));
 			}
 		}
 
