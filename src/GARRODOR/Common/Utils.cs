@@ -134,7 +134,7 @@ namespace GARRODOR.Common
             letterList.Add(new LetterItem("S", 0XC8F6, 0XCBF9));
             letterList.Add(new LetterItem("T", 0XCBFA, 0XCDD9));
             letterList.Add(new LetterItem("W", 0XCDDA, 0XCEF3));
-            letterList.Add(new LetterItem("X", 0XCEF4, 0XD188));
+            letterList.Add(new LetterItem("X", 0XCEF4, 0XD1B8));
             letterList.Add(new LetterItem("Y", 0XD1B9, 0XD4D0));
             letterList.Add(new LetterItem("Z", 0XD4D1, 0XD7F9));
 
@@ -144,7 +144,7 @@ namespace GARRODOR.Common
             {
                 //中文字
                 char unit= str[i];
-                byte[] array = Encoding.Default.GetBytes(unit.ToString());
+                byte[] array = Encoding.GetEncoding("GB2312").GetBytes(unit.ToString());
                 if (array.Length == 1)
                     s += unit.ToString().ToUpper();
                 else
@@ -642,7 +642,16 @@ namespace GARRODOR.Common
         /// <returns></returns>
         public static bool IsExcelInstalled()
         {
-            Type officeType = Type.GetTypeFromProgID("Excel.Application");
+            Type officeType;
+            try
+            {
+                officeType = Type.GetTypeFromProgID("Excel.Application");
+            }
+            catch (NotImplementedException)
+            {
+                //没有COM时（如Mono），使用编译进来的Excel
+                officeType = typeof(Excel.ApplicationClass);
+            }
             if (officeType == null)
                 return false;
             return true;
@@ -683,6 +692,20 @@ namespace GARRODOR.Common
                     {
                         if (int.Parse(szChar) == 0)
                         {
+                            string szSection = szUnit.Substring(ln, 1);
+                            if ("亿万元".Contains(szSection))
+                            {
+                                //亿、万、元位上的零：去掉前面的零，前面有数字时仍写单位（亿后不写万）
+                                if (szCHN.Length > 1 && szCHN.EndsWith("零"))
+                                {
+                                    szCHN = szCHN.Substring(0, szCHN.Length - 1);
+                                }
+                                if (szCHN.TrimStart('负') != "" && !(szSection == "万" && szCHN.EndsWith("亿")))
+                                {
+                                    szCHN += szSection;
+                                }
+                                break;
+                            }
                             if (szCHN.LastIndexOf("零") == szCHN.Length - 1)
                             {
                                 break;
@@ -699,10 +722,6 @@ namespace GARRODOR.Common
             if (szCHN.LastIndexOf("零") == szCHN.Length - 1 && szCHN.Length > 1)
             {
                 szCHN = szCHN.Substring(0, szCHN.Length - 1);
-            }
-            if (szNumber.Length>2)
-            {
-                szCHN += "元";
             }
             if (szCHN.IndexOf("角") < 0 && szCHN.IndexOf("分") < 0)
             {

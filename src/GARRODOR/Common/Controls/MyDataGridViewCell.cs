@@ -48,8 +48,9 @@ namespace GARRODOR.Common.Controls
 
 		public override void DetachEditingControl()
 		{
-			base.DetachEditingControl();
+			// Read before the base detaches it: Mono clears EditingControl there.
 			DataGridViewTextBoxEditingControl dtc = (DataGridViewTextBoxEditingControl)DataGridView.EditingControl;
+			base.DetachEditingControl();
 			dtc.KeyDown -= CellKeyDown;
 			dtc.KeyUp -= CellKeyUp;
 			dtc.Click -= CellClick;
