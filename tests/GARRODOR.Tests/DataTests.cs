@@ -44,6 +44,24 @@ namespace GARRODOR.Tests
 		}
 
 		[Fact]
+		public void A_record_saved_with_only_its_name_can_be_edited_again()
+		{
+			cGoods goods = new cGoods();
+			goods.Name = "A";
+			Assert.True(goods.Save());
+			cGoods edited = new cGoods();
+			Assert.True(edited.Get(goods.ID));
+			edited.Name = "B";
+			Assert.True(edited.Save());
+
+			cGoods loaded = new cGoods();
+			Assert.True(loaded.Get(goods.ID));
+			Assert.Equal("B", loaded.Name);
+			Assert.Equal(0m, loaded.KC);
+			Assert.Equal(0, loaded.TypeID);
+		}
+
+		[Fact]
 		public void Find_previous_and_next_walk_by_key_and_stop_at_either_end()
 		{
 			AddType("一");
