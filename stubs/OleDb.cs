@@ -1,7 +1,8 @@
 // Stand-in for the Jet OLE DB provider (System.Data.OleDb), which Mono does not implement.
 // It hands the program's SQL on to SQLite through Mono.Data.Sqlite: the Access file named by
 // Data Source becomes a SQLite file, made from the schema script beside it (ck.sql) when missing,
-// and Jet's SELECT TOP n becomes SQLite's LIMIT n.
+// Jet's SELECT TOP n becomes SQLite's LIMIT n, and Jet's @@IDENTITY, the key that this
+// connection last inserted, becomes SQLite's last_insert_rowid().
 using System.Collections;
 using System.Data.Common;
 using System.IO;
@@ -68,7 +69,8 @@ namespace System.Data.OleDb
 
         /// <summary>
         /// Moves each SELECT TOP n to a LIMIT n at the end of that same SELECT: the end of the text
-        /// or the bracket that closes the subquery it stands in.
+        /// or the bracket that closes the subquery it stands in; then turns @@IDENTITY into
+        /// last_insert_rowid().
         /// </summary>
         internal static string ToSqlite(string sql)
         {
@@ -85,7 +87,7 @@ namespace System.Data.OleDb
                 }
                 sql = sql.Substring(0, m.Index) + "SELECT " + sql.Substring(start, end - start) + " LIMIT " + m.Groups[1].Value + sql.Substring(end);
             }
-            return sql;
+            return sql.Replace("@@IDENTITY", "last_insert_rowid()");
         }
     }
 

@@ -59,6 +59,13 @@ namespace GARRODOR.Tests
 			Assert.Equal("B", loaded.Name);
 			Assert.Equal(0m, loaded.KC);
 			Assert.Equal(0, loaded.TypeID);
+
+			SqlHelper.Execute("INSERT INTO cGoods (Name, Code, KC) VALUES ('C', NULL, NULL)");
+			cGoods withNulls = new cGoods();
+			Assert.True(withNulls.Find("Name='C'"));
+			withNulls.Name = "D";
+			Assert.True(withNulls.Save());
+			Assert.Equal(1, SqlHelper.GetValue("SELECT COUNT(*) FROM cGoods WHERE Name='D' AND Code IS NULL AND KC IS NULL"));
 		}
 
 		[Fact]
@@ -186,6 +193,10 @@ namespace GARRODOR.Tests
 			Assert.Equal(new[] { "个", "箱" }, table.Rows.Cast<DataRow>().Select(r => r["Name"]));
 			Assert.Equal("个", SqlHelper.GetRow("SELECT TOP 1 * FROM cUnit ORDER BY ID")["Name"]);
 			Assert.Null(SqlHelper.GetRow("SELECT * FROM cUnit WHERE ID=99"));
+			Assert.Equal(0, SqlHelper.GetValue("SELECT MAX(ID) FROM cUnit WHERE ID=99"));
+			SqlHelper.Close();
+			SqlHelper.Open();
+			Assert.Equal(2, SqlHelper.GetValue("SELECT COUNT(*) FROM cUnit"));
 		}
 
 		[Fact]

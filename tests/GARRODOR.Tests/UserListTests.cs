@@ -33,7 +33,7 @@ namespace GARRODOR.Tests
 				typeof(Form11).Assembly.EntryPoint.Invoke(null, null);
 			}
 			Assert.Equal(new[] { "管理员" }, names);
-			Assert.Null(SqlHelper.conn);
+			Assert.Throws<System.InvalidOperationException>(() => SqlHelper.GetValue("SELECT COUNT(*) FROM sUser"));
 		}
 	}
 

@@ -21,7 +21,6 @@ namespace GARRODOR.DBUtility
                 if (conn != null)
                 {
                     conn.Close();
-                    conn = null;
                 }
             }
             /// <summary>
@@ -31,13 +30,14 @@ namespace GARRODOR.DBUtility
             /// <returns>返回受影响的行数</returns>
             public static int ExecuteNonQuery(string cmdText)
             {
-                OleDbCommand cmd = conn.CreateCommand();
-                cmd.CommandText = cmdText;
-                cmd.CommandType = CommandType.Text;
+                using (OleDbCommand cmd = conn.CreateCommand())
+                {
+                    cmd.CommandText = cmdText;
+                    cmd.CommandType = CommandType.Text;
 
-                int val = cmd.ExecuteNonQuery();
-                cmd.Dispose();
-                return val;
+                    int val = cmd.ExecuteNonQuery();
+                    return val;
+                }
             }
             /// <summary>
             /// 返回DataReader
@@ -59,12 +59,13 @@ namespace GARRODOR.DBUtility
             /// <returns></returns>
             public static object ExecuteScalar(string cmdText)
             {
-                OleDbCommand cmd = conn.CreateCommand();
-                cmd.CommandText = cmdText;
-                cmd.CommandType = CommandType.Text;
-                object val=cmd.ExecuteScalar();
-                cmd.Dispose();
-                return val;
+                using (OleDbCommand cmd = conn.CreateCommand())
+                {
+                    cmd.CommandText = cmdText;
+                    cmd.CommandType = CommandType.Text;
+                    object val=cmd.ExecuteScalar();
+                    return val;
+                }
             }
 
 
@@ -121,7 +122,7 @@ namespace GARRODOR.DBUtility
             public static int GetValue(string cmdText)
             {
                 object obj = ExecuteScalar(cmdText);
-                return Convert.ToInt32(obj);
+                return obj == DBNull.Value ? 0 : Convert.ToInt32(obj);
             }
 
             public static string Escape(string text)

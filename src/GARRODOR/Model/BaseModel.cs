@@ -60,7 +60,7 @@ namespace GARRODOR.Model
 			int count=0;
 			foreach(string key in this.Keys)
 			{
-				if(this[key]==null || key==myPkey) continue;
+				if(this[key]==null || this[key]==DBNull.Value || key==myPkey) continue;
 				if(count>0)
 				{
 					fields+=",";
@@ -82,7 +82,7 @@ namespace GARRODOR.Model
 			bool result = GARRODOR.DBUtility.SqlHelper.Execute(sql);
 			if(result)
 			{
-				this[myPkey]=GARRODOR.DBUtility.SqlHelper.ExecuteScalar("SELECT MAX(["+myPkey+"]) FROM "+this.table);
+				this[myPkey]=GARRODOR.DBUtility.SqlHelper.ExecuteScalar("SELECT @@IDENTITY");
 			}
 			return result;
 		}
@@ -97,7 +97,7 @@ namespace GARRODOR.Model
 			int count=0;
 			foreach(string key in this.Keys)
 			{
-				if(this[key]==null || key==myPkey) continue;
+				if(this[key]==null || this[key]==DBNull.Value || key==myPkey) continue;
 				if(count>0)
 				{
 					sql+=",";
