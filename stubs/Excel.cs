@@ -218,7 +218,7 @@ namespace Microsoft.Office.Interop.Excel
     public enum XlCreator { }
     public enum XlDataLabelPosition { }
     public enum XlCopyPictureFormat { xlPicture }
-    public enum XlPictureAppearance { xlPrinter }
+    public enum XlPictureAppearance { xlScreen }
     public enum XlWBATemplate { xlWBATWorksheet }
     public enum XlSaveAsAccessMode { xlExclusive }
 }

@@ -197,6 +197,23 @@ namespace GARRODOR.Tests
 		}
 	}
 
+	public class ExcelEventTests
+	{
+		[Fact]
+		public void Removing_a_handler_that_was_never_added_does_nothing()
+		{
+			foreach (string events in new[] { "AppEvents", "ChartEvents", "OLEObjectEvents", "RefreshEvents" })
+			{
+				Type provider = typeof(Utils).Assembly.GetType("Microsoft.Office.Interop.Excel." + events + "_EventProvider");
+				object source = Activator.CreateInstance(provider, new object[] { null });
+				foreach (MethodInfo remove in provider.GetMethods().Where(m => m.Name.StartsWith("remove_")))
+				{
+					remove.Invoke(source, new object[] { null });
+				}
+			}
+		}
+	}
+
 	public class GridColumnTests : IDisposable
 	{
 		private readonly Form form = new Form();

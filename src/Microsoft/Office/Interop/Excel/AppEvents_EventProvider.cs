@@ -51,6 +51,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -102,6 +104,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -153,6 +157,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -204,6 +210,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -255,6 +263,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -306,6 +316,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -357,6 +369,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -408,6 +422,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -459,6 +475,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -510,6 +528,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -561,6 +581,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -612,6 +634,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -663,6 +687,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -714,6 +740,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -765,6 +793,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -816,6 +846,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -867,6 +899,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -918,6 +952,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -969,6 +1005,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -1020,6 +1058,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -1071,6 +1111,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -1122,6 +1164,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -1173,6 +1217,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -1224,6 +1270,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -1275,6 +1323,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -1326,6 +1376,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -1377,6 +1429,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -1428,6 +1482,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -1479,6 +1535,8 @@ namespace Microsoft.Office.Interop.Excel
 			lock (this)
 			{
 				int index;
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				AppEvents_SinkHelper helper;
 
@@ -1521,6 +1579,19 @@ namespace Microsoft.Office.Interop.Excel
 		[ComVisible(true)]
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (AppEvents_SinkHelper helper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 

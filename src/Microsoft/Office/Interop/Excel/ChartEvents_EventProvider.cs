@@ -87,6 +87,9 @@ namespace Microsoft.Office.Interop.Excel
 		public void remove_Calculate(ChartEvents_CalculateEventHandler eventHandler) {
 			try {
 				System.Threading.Monitor.Enter(this);
+				if ((m_aEventSinkHelpers == null)) {
+					return;
+				}
 				// The list holds sinks for every event kind, so this count covers all of them, not
 				// only Calculate sinks. A handler that was never added falls through the loop and
 				// nothing changes.
@@ -164,6 +167,9 @@ namespace Microsoft.Office.Interop.Excel
 		public void remove_SeriesChange(ChartEvents_SeriesChangeEventHandler eventHandler) {
 			try {
 				System.Threading.Monitor.Enter(this);
+				if ((m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int i = 0;
 				if ((0 < count)) {
@@ -223,6 +229,9 @@ namespace Microsoft.Office.Interop.Excel
 		public void remove_Select(ChartEvents_SelectEventHandler eventHandler) {
 			try {
 				System.Threading.Monitor.Enter(this);
+				if ((m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int i = 0;
 				if ((0 < count)) {
@@ -282,6 +291,9 @@ namespace Microsoft.Office.Interop.Excel
 		public void remove_BeforeDoubleClick(ChartEvents_BeforeDoubleClickEventHandler eventHandler) {
 			try {
 				System.Threading.Monitor.Enter(this);
+				if ((m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int i = 0;
 				if ((0 < count)) {
@@ -341,6 +353,9 @@ namespace Microsoft.Office.Interop.Excel
 		public void remove_DragOver(ChartEvents_DragOverEventHandler eventHandler) {
 			try {
 				System.Threading.Monitor.Enter(this);
+				if ((m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int i = 0;
 				if ((0 < count)) {
@@ -400,6 +415,9 @@ namespace Microsoft.Office.Interop.Excel
 		public void remove_DragPlot(ChartEvents_DragPlotEventHandler eventHandler) {
 			try {
 				System.Threading.Monitor.Enter(this);
+				if ((m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int i = 0;
 				if ((0 < count)) {
@@ -459,6 +477,9 @@ namespace Microsoft.Office.Interop.Excel
 		public void remove_BeforeRightClick(ChartEvents_BeforeRightClickEventHandler eventHandler) {
 			try {
 				System.Threading.Monitor.Enter(this);
+				if ((m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int i = 0;
 				if ((0 < count)) {
@@ -518,6 +539,9 @@ namespace Microsoft.Office.Interop.Excel
 		public void remove_MouseMove(ChartEvents_MouseMoveEventHandler eventHandler) {
 			try {
 				System.Threading.Monitor.Enter(this);
+				if ((m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int i = 0;
 				if ((0 < count)) {
@@ -577,6 +601,9 @@ namespace Microsoft.Office.Interop.Excel
 		public void remove_MouseUp(ChartEvents_MouseUpEventHandler eventHandler) {
 			try {
 				System.Threading.Monitor.Enter(this);
+				if ((m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int i = 0;
 				if ((0 < count)) {
@@ -636,6 +663,9 @@ namespace Microsoft.Office.Interop.Excel
 		public void remove_MouseDown(ChartEvents_MouseDownEventHandler eventHandler) {
 			try {
 				System.Threading.Monitor.Enter(this);
+				if ((m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int i = 0;
 				if ((0 < count)) {
@@ -695,6 +725,9 @@ namespace Microsoft.Office.Interop.Excel
 		public void remove_Resize(ChartEvents_ResizeEventHandler eventHandler) {
 			try {
 				System.Threading.Monitor.Enter(this);
+				if ((m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int i = 0;
 				if ((0 < count)) {
@@ -754,6 +787,9 @@ namespace Microsoft.Office.Interop.Excel
 		public void remove_Deactivate(ChartEvents_DeactivateEventHandler eventHandler) {
 			try {
 				System.Threading.Monitor.Enter(this);
+				if ((m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int i = 0;
 				if ((0 < count)) {
@@ -813,6 +849,9 @@ namespace Microsoft.Office.Interop.Excel
 		public void remove_Activate(ChartEvents_ActivateEventHandler eventHandler) {
 			try {
 				System.Threading.Monitor.Enter(this);
+				if ((m_aEventSinkHelpers == null)) {
+					return;
+				}
 				int count = m_aEventSinkHelpers.Count;
 				int i = 0;
 				if ((0 < count)) {

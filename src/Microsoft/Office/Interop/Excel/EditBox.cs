@@ -16,7 +16,7 @@ namespace Microsoft.Office.Interop.Excel
         object Copy();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xd5), ComVisible(true)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        object CopyPicture([In] XlPictureAppearance Appearance = XlPictureAppearance.xlPrinter, [In] XlCopyPictureFormat Format = XlCopyPictureFormat.xlPicture);
+        object CopyPicture([In] XlPictureAppearance Appearance = XlPictureAppearance.xlScreen, [In] XlCopyPictureFormat Format = XlCopyPictureFormat.xlPicture);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x235), ComVisible(true)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Cut();

@@ -54,7 +54,7 @@ namespace Microsoft.Office.Interop.Excel
         [System.Runtime.InteropServices.ComVisible(true)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         object CopyPicture(
-            [System.Runtime.InteropServices.In] XlPictureAppearance Appearance = XlPictureAppearance.xlPrinter,
+            [System.Runtime.InteropServices.In] XlPictureAppearance Appearance = XlPictureAppearance.xlScreen,
             [System.Runtime.InteropServices.In] XlCopyPictureFormat Format = XlCopyPictureFormat.xlPicture);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

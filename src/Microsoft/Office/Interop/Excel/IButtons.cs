@@ -51,7 +51,7 @@ namespace Microsoft.Office.Interop.Excel
 		[ComVisible(true)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
-		object CopyPicture([In][Optional][DefaultParameterValue(XlPictureAppearance.xlPrinter)]XlPictureAppearance Appearance, [In][Optional][DefaultParameterValue(XlCopyPictureFormat.xlPicture)]XlCopyPictureFormat Format);
+		object CopyPicture([In][Optional][DefaultParameterValue(XlPictureAppearance.xlScreen)]XlPictureAppearance Appearance, [In][Optional][DefaultParameterValue(XlCopyPictureFormat.xlPicture)]XlCopyPictureFormat Format);
 		[ComVisible(true)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]

@@ -28,12 +28,12 @@ namespace Microsoft.Office.Interop.Excel
         [return: MarshalAs(UnmanagedType.Struct)]
         object Copy();
         /// <summary>
-        /// When an argument is omitted, the default shown here is sent: xlPrinter for the
+        /// When an argument is omitted, the default shown here is sent: xlScreen for the
         /// appearance and xlPicture for the format.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        object CopyPicture([In] XlPictureAppearance Appearance = XlPictureAppearance.xlPrinter, [In] XlCopyPictureFormat Format = XlCopyPictureFormat.xlPicture);
+        object CopyPicture([In] XlPictureAppearance Appearance = XlPictureAppearance.xlScreen, [In] XlCopyPictureFormat Format = XlCopyPictureFormat.xlPicture);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Cut();

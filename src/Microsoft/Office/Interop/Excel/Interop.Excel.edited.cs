@@ -61,6 +61,10 @@ namespace Microsoft.Office.Interop.Excel
             try
             {
                 int i = 0;
+                if (m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 int j = m_aEventSinkHelpers.Count;
                 for (i = 0; i < j; i++)
                 {
@@ -121,6 +125,10 @@ namespace Microsoft.Office.Interop.Excel
             try
             {
                 int i = 0;
+                if (m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 int j = m_aEventSinkHelpers.Count;
                 for (i = 0; i < j; i++)
                 {

@@ -56,6 +56,7 @@ namespace Microsoft.Office.Interop.Excel
                System.Threading.Monitor.Enter(this);
                try 
                {
+                    if (m_aEventSinkHelpers == null) return;
                     // The count is read before removal, so a size of one means the helper being
                     // removed is the last one.
                     int size = m_aEventSinkHelpers.Count;
@@ -119,6 +120,7 @@ namespace Microsoft.Office.Interop.Excel
                System.Threading.Monitor.Enter(this);
                try 
                {
+                    if (m_aEventSinkHelpers == null) return;
                     int size = m_aEventSinkHelpers.Count;
                     for (int i = 0; i < size; i++) {
                          OLEObjectEvents_SinkHelper helper = 

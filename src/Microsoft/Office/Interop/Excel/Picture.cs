@@ -94,7 +94,7 @@ namespace Microsoft.Office.Interop.Excel
         [DispIdAttribute(213)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        object CopyPicture([InAttribute()] XlPictureAppearance Appearance=XlPictureAppearance.xlPrinter, [InAttribute()] XlCopyPictureFormat Format=XlCopyPictureFormat.xlPicture);
+        object CopyPicture([InAttribute()] XlPictureAppearance Appearance=XlPictureAppearance.xlScreen, [InAttribute()] XlCopyPictureFormat Format=XlCopyPictureFormat.xlPicture);
         
         // method Cut
         [ComVisibleAttribute(true)]

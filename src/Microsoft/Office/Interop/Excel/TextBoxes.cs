@@ -64,7 +64,7 @@ namespace Microsoft.Office.Interop.Excel
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[ComVisible(true)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		object CopyPicture([In] XlPictureAppearance Appearance = XlPictureAppearance.xlPrinter, [In] XlCopyPictureFormat Format = XlCopyPictureFormat.xlPicture);
+		object CopyPicture([In] XlPictureAppearance Appearance = XlPictureAppearance.xlScreen, [In] XlCopyPictureFormat Format = XlCopyPictureFormat.xlPicture);
 
 		[ComVisible(true)]
 		[DispId(565)]
