@@ -222,7 +222,3 @@ namespace Microsoft.Office.Interop.Excel
     public enum XlWBATemplate { xlWBATWorksheet }
     public enum XlSaveAsAccessMode { xlExclusive }
 }
-
-namespace Microsoft.Vbe.Interop
-{
-}

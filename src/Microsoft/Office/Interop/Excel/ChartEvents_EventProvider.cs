@@ -1,4 +1,3 @@
-using Microsoft.Vbe.Interop;
 using Microsoft.Office.Interop.Excel;
 using Excel=Microsoft.Office.Interop.Excel;
 using System.Collections;
@@ -39,11 +38,11 @@ namespace Microsoft.Office.Interop.Excel
 			System.Runtime.InteropServices.UCOMIConnectionPoint pCP = null;
 			// This identifies the outgoing event interface whose connection point is requested
 			// from the container.
-			Guid _g1 = new System.Guid(new byte[] {15,68,2,0,0,0,0,0,192,0,0,0,0,0,0,70});
+			Guid IID_ChartEvents = new System.Guid(new byte[] {15,68,2,0,0,0,0,0,192,0,0,0,0,0,0,70});
 			// A failing HRESULT surfaces as an exception. m_ConnectionPoint then stays null and
 			// the next add retries Init.
-			m_ConnectionPointContainer.FindConnectionPoint(ref _g1, out pCP);
-			m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
+			m_ConnectionPointContainer.FindConnectionPoint(ref IID_ChartEvents, out pCP);
+			m_ConnectionPoint = pCP;
 			// A new list is made on every Init, so no sink from an earlier attachment is carried
 			// over.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

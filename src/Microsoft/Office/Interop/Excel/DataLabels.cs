@@ -7,8 +7,8 @@ namespace Microsoft.Office.Interop.Excel
   /// <summary>
   /// dispinterface DataLabels
   /// </summary>
-  [TypeLibType(4096)]
-  [InterfaceType(2)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [Guid("000208B3-0000-0000-C000-000000000046")]
   [ComVisible(true)]
   [ComImport()]
@@ -30,33 +30,33 @@ namespace Microsoft.Office.Interop.Excel
 	[return: MarshalAs(UnmanagedType.Interface)]
 	Microsoft.Office.Interop.Excel.DataLabel Item([In(), MarshalAs(UnmanagedType.Struct)] object Index);
 	
-	[TypeLibFunc(1024)]
+	[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 	[DispId(-4)]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 	System.Collections.IEnumerator GetEnumerator();
 	
-	[TypeLibFunc(1089)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 	[DispId(65545)]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 	void _Dummy9();
 	
-	[TypeLibFunc(1089)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 	[DispId(65546)]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 	void _Dummy10();
 	
-	[TypeLibFunc(1089)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 	[DispId(65549)]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 	void _Dummy13();
 	
-	[TypeLibFunc(1089)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 	[DispId(65552)]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 	void _Dummy16();
 	
-	[TypeLibFunc(1089)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 	[DispId(65553)]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 	void _Dummy17();

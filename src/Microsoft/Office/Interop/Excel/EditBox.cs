@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     using System.Runtime.CompilerServices;
     
     
-    [ComImport, TypeLibType(4112), InterfaceType(2), Guid("00020883-0000-0000-C000-000000000046"), ComVisible(true)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("00020883-0000-0000-C000-000000000046"), ComVisible(true)]
     public interface EditBox
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x25a), ComVisible(true)]
@@ -61,7 +61,7 @@ namespace Microsoft.Office.Interop.Excel
         string Name { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(110), ComVisible(true)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(110), ComVisible(true)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         
         [DispId(0x254), ComVisible(true)]
-        string OnAction { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short)0x40), DispId(0x254), ComVisible(true)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short)0x40), DispId(0x254), ComVisible(true)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string OnAction { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x254), ComVisible(true)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x254), ComVisible(true)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         
         [DispId(0x269), ComVisible(true)]
         object Placement { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x269), ComVisible(true)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x269), ComVisible(true)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }

@@ -2,7 +2,7 @@ namespace Microsoft.Office.Interop.Excel
 {
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("000208A1-0001-0000-C000-000000000046")]
-    [System.Runtime.InteropServices.TypeLibType((short)4112)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComVisible(true)]
     public interface IArcs : System.Collections.IEnumerable
     {
@@ -35,7 +35,7 @@ namespace Microsoft.Office.Interop.Excel
             get;
         }
 
-        [System.Runtime.InteropServices.TypeLibFunc((short)1089)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.ComVisible(true)]
         void _Dummy3();
@@ -100,7 +100,7 @@ namespace Microsoft.Office.Interop.Excel
             set;
         }
 
-        [System.Runtime.InteropServices.TypeLibFunc((short)1089)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.ComVisible(true)]
         void _Dummy12();
@@ -133,7 +133,7 @@ namespace Microsoft.Office.Interop.Excel
             set;
         }
 
-        [System.Runtime.InteropServices.TypeLibFunc((short)1089)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.ComVisible(true)]
         void _Dummy15();
@@ -142,7 +142,7 @@ namespace Microsoft.Office.Interop.Excel
         [System.Runtime.InteropServices.ComVisible(true)]
         string OnAction
         {
-            [System.Runtime.InteropServices.TypeLibFunc((short)64)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.ComVisible(true)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -150,7 +150,7 @@ namespace Microsoft.Office.Interop.Excel
 
             [param: System.Runtime.InteropServices.In]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.TypeLibFunc((short)64)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.InteropServices.ComVisible(true)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
@@ -211,7 +211,7 @@ namespace Microsoft.Office.Interop.Excel
             set;
         }
 
-        [System.Runtime.InteropServices.TypeLibFunc((short)1089)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.ComVisible(true)]
         void _Dummy22();
@@ -483,7 +483,7 @@ namespace Microsoft.Office.Interop.Excel
             get;
         }
 
-        [System.Runtime.InteropServices.TypeLibFunc((short)1089)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.ComVisible(true)]
         void _Dummy43();
@@ -512,7 +512,7 @@ namespace Microsoft.Office.Interop.Excel
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         object Item([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
 
-        [System.Runtime.InteropServices.TypeLibFunc((short)1024)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.ComVisible(true)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

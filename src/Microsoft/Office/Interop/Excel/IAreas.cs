@@ -2,7 +2,7 @@ namespace Microsoft.Office.Interop.Excel
 {
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("00020860-0001-0000-C000-000000000046")]
-    [System.Runtime.InteropServices.TypeLibType((short)4112)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComVisible(true)]
     public interface IAreas : System.Collections.IEnumerable
     {
@@ -54,14 +54,14 @@ namespace Microsoft.Office.Interop.Excel
             get;
         }
 
-        [System.Runtime.InteropServices.TypeLibFunc((short)1024)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.ComVisible(true)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)1024)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [System.Runtime.InteropServices.ComVisible(true)]
         [System.Runtime.CompilerServices.SpecialName]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Excel
 {
 	[ComImport]
 	[Guid("0002087E-0001-0000-C000-000000000046")]
-	[TypeLibType(4112)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[ComVisible(true)]
 	public interface IButtons : IEnumerable
 	{
@@ -37,7 +37,7 @@ namespace Microsoft.Office.Interop.Excel
 			get;
 		}
 		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1089)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[ComVisible(true)]
 		void _Dummy3();
 		[ComVisible(true)]
@@ -89,7 +89,7 @@ namespace Microsoft.Office.Interop.Excel
 			set;
 		}
 		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1089)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[ComVisible(true)]
 		void _Dummy12();
 		[DispId(127)]
@@ -117,19 +117,19 @@ namespace Microsoft.Office.Interop.Excel
 			set;
 		}
 		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1089)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[ComVisible(true)]
 		void _Dummy15();
 		[DispId(596)]
 		[ComVisible(true)]
 		string OnAction
 		{
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			[MethodImplAttribute(MethodImplOptions.InternalCall)]
 			[ComVisible(true)]
 			get;
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[param: In]
 			[MethodImplAttribute(MethodImplOptions.InternalCall)]
 			[ComVisible(true)]
@@ -183,7 +183,7 @@ namespace Microsoft.Office.Interop.Excel
 			set;
 		}
 		[MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1089)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[ComVisible(true)]
 		void _Dummy22();
 		[DispId(558)]
@@ -492,7 +492,7 @@ namespace Microsoft.Office.Interop.Excel
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		object Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
-		[TypeLibFunc(1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		[ComVisible(true)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ using Missing = System.Reflection.Missing;
 namespace Microsoft.Office.Interop.Excel
 {
   [ComVisible(true)]
-  [ComImport, Guid("000208CF-0001-0000-C000-000000000046"), TypeLibType((short)4112)]
+  [ComImport, Guid("000208CF-0001-0000-C000-000000000046"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
   public interface IChartObject
   {
     [ComVisible(true), DispId(148)]
@@ -51,7 +51,7 @@ namespace Microsoft.Office.Interop.Excel
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId = "string")]
     string Name { [return: MarshalAs(UnmanagedType.BStr)] [ComVisible(true), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [ComVisible(true), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
     [ComVisible(true), DispId(596)]
-    string OnAction { [ComVisible(true), TypeLibFunc((short)64)] [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [ComVisible(true), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)] [TypeLibFunc((short)64)] set; }
+    string OnAction { [ComVisible(true), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [ComVisible(true), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] set; }
     [ComVisible(true), DispId(617)]
     object Placement { [return: MarshalAs(UnmanagedType.Struct)] [ComVisible(true), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [param: In, MarshalAs(UnmanagedType.Struct)] [ComVisible(true), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
     [ComVisible(true), DispId(618)]

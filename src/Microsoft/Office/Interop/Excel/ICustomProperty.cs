@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace Microsoft.Office.Interop.Excel
 {
-    [TypeLibType(4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("00024453-0001-0000-C000-000000000046")]
     [DefaultMember("_Default")]
     [ComVisible(true)]
@@ -76,7 +76,7 @@ namespace Microsoft.Office.Interop.Excel
         object _Default
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [ComVisible(true)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;

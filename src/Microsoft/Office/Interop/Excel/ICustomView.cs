@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Microsoft.Office.Interop.Excel
 {
     [Guid("00024423-0001-0000-C000-000000000046")]
-    [TypeLibType(4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [ComVisible(true)]
     [ComImport]
     public interface ICustomView

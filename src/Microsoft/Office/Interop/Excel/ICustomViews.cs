@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace Microsoft.Office.Interop.Excel
 {
-    [TypeLibType(4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("00024422-0001-0000-C000-000000000046")]
     [ComVisible(true)]
     [ComImport]
@@ -65,14 +65,14 @@ namespace Microsoft.Office.Interop.Excel
         CustomView this[[In] [MarshalAs(UnmanagedType.Struct)] object ViewName]
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [ComVisible(true)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [ComVisible(true)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();

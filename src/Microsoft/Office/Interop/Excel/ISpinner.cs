@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.Excel
     /// removed or reordered. Each call goes to the running spreadsheet application and can throw
     /// COMException if it fails.
     /// </summary>
-    [ComImport, TypeLibType(4112), DefaultMember("_Default"), Guid("0002088D-0001-0000-C000-000000000046"), ComVisible(true)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), DefaultMember("_Default"), Guid("0002088D-0001-0000-C000-000000000046"), ComVisible(true)]
     public interface ISpinner
     {
         [DispId(148)]
@@ -62,7 +62,7 @@ namespace Microsoft.Office.Interop.Excel
         [DispId(110)]
         string Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(596)]
-        string OnAction { [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string OnAction { [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         /// <summary>
         /// Placement travels as a VARIANT, so it is typed object here, not an enum.
         /// </summary>
@@ -97,7 +97,7 @@ namespace Microsoft.Office.Interop.Excel
         /// when they read the control with no member name.
         /// </summary>
         [DispId(0)]
-        int _Default { [TypeLibFunc(1024), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(1024), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        int _Default { [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(1122)]
         bool Display3DShading { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         /// <summary>

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("000208A5-0001-0000-C000-000000000046"), ComVisible(true), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("000208A5-0001-0000-C000-000000000046"), ComVisible(true), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface ITextBoxes : IEnumerable
     {
         [ComVisible(true), DispId(0x94)]
@@ -15,7 +15,7 @@ namespace Microsoft.Office.Interop.Excel
         [ComVisible(true), DispId(0x96)]
         object Parent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)][return: MarshalAs(UnmanagedType.IDispatch)] get; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)]
-        [TypeLibFunc(0x441)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void _Dummy3();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)][return: MarshalAs(UnmanagedType.Struct)]
         object BringToFront();
@@ -34,17 +34,17 @@ namespace Microsoft.Office.Interop.Excel
         [ComVisible(true), DispId(0x7b)]
         double Height { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)] set; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)]
-        [TypeLibFunc(0x441)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void _Dummy12();
         [ComVisible(true), DispId(0x7f)]
         double Left { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)] set; }
         [ComVisible(true), DispId(0x10d)]
         bool Locked { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)] set; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)]
-        [TypeLibFunc(0x441)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void _Dummy15();
         [DispId(0x254), ComVisible(true)]
-        string OnAction { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true), TypeLibFunc(0x40)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true), TypeLibFunc(0x40)] set; }
+        string OnAction { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true), TypeLibFunc(TypeLibFuncFlags.FHidden)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true), TypeLibFunc(TypeLibFuncFlags.FHidden)] set; }
         [ComVisible(true), DispId(0x269)]
         object Placement { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)][return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)] set; }
         [DispId(0x26a), ComVisible(true)]
@@ -56,7 +56,7 @@ namespace Microsoft.Office.Interop.Excel
         [DispId(0x7e), ComVisible(true)]
         double Top { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)] set; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)]
-        [TypeLibFunc(0x441)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void _Dummy22();
         [DispId(0x22e), ComVisible(true)]
         bool Visible { [ComVisible(true), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [ComVisible(true), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
@@ -111,7 +111,7 @@ namespace Microsoft.Office.Interop.Excel
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)][return: MarshalAs(UnmanagedType.IDispatch)]
         object Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), ComVisible(true)]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }

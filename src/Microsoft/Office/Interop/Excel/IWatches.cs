@@ -45,7 +45,7 @@ namespace Microsoft.Office.Interop.Excel {
         [IndexerName("_Default")]
         [DispId(0)]
         [ComVisible(true)]
-        Watch this[[In()] [MarshalAs(UnmanagedType.Struct)] object Index] { [TypeLibFunc(((short)(1024)))] [MethodImpl(MethodImplOptions.InternalCall)] [ComVisible(true)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        Watch this[[In()] [MarshalAs(UnmanagedType.Struct)] object Index] { [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [MethodImpl(MethodImplOptions.InternalCall)] [ComVisible(true)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
@@ -57,7 +57,7 @@ namespace Microsoft.Office.Interop.Excel {
         /// The custom marshaler wraps the COM enumerator as an IEnumerator, which lets foreach walk
         /// the watches.
         /// </summary>
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [ComVisible(true)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +

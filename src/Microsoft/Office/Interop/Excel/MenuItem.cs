@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Microsoft.Office.Interop.Excel {
 
-  [TypeLibType((short)(TypeLibTypeFlags.FDispatchable|TypeLibTypeFlags.FHidden))]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
   [Guid("00020868-0000-0000-C000-000000000046")]
   [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   [ComImport]

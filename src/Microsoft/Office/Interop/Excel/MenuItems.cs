@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Microsoft.Office.Interop.Excel {
 
-  [TypeLibType((short)(TypeLibTypeFlags.FDispatchable|TypeLibTypeFlags.FHidden))]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
   [ComImport]
   [Guid("00020867-0000-0000-C000-000000000046")]
   [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -66,7 +66,7 @@ namespace Microsoft.Office.Interop.Excel {
       [DispId(0)]
       [ComVisible(true)]
       [return: MarshalAs(UnmanagedType.IDispatch)]
-      [TypeLibFunc((short)0x400)]
+      [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
       get;
     }
     [SpecialName]
@@ -76,7 +76,7 @@ namespace Microsoft.Office.Interop.Excel {
     [return: MarshalAs(UnmanagedType.IDispatch)]
     object get_Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
     [ComVisible(true)]
-    [TypeLibFunc((short)0x400)]
+    [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
     [DispId(-4)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

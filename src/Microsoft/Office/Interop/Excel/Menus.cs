@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Microsoft.Office.Interop.Excel {
 
-  [TypeLibType((short)(TypeLibTypeFlags.FDispatchable|TypeLibTypeFlags.FHidden))]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
   [ComImport]
   [Guid("00020865-0000-0000-C000-000000000046")]
   [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -61,7 +61,7 @@ namespace Microsoft.Office.Interop.Excel {
       [DispId(0)]
       [ComVisible(true)]
       [return: MarshalAs(UnmanagedType.Interface)]
-      [TypeLibFunc((short)0x400)]
+      [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
       get;
     }
     [DispId(170)]
@@ -70,7 +70,7 @@ namespace Microsoft.Office.Interop.Excel {
     [ComVisible(true)]
     [return: MarshalAs(UnmanagedType.Interface)]
     Menu get_Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
-    [TypeLibFunc((short)0x400)]
+    [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
     [DispId(-4)]
     [ComVisible(true)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

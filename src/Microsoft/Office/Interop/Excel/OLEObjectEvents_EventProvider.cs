@@ -14,14 +14,13 @@ namespace Microsoft.Office.Interop.Excel
           {
                System.Runtime.InteropServices.UCOMIConnectionPoint pCP = null;
                // Interface identifier of the event source whose connection point is looked up.
-               System.Guid tmp_guid = new System.Guid(
+               System.Guid IID_OLEObjectEvents = new System.Guid(
                new byte[16] { 16,
                68, 2, 0, 0, 0, 0, 0, 192,
                0, 0, 0, 0, 0, 0, 70 });
                m_ConnectionPointContainer.FindConnectionPoint(
-               ref tmp_guid, out pCP);
-               m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)
-               pCP;
+               ref IID_OLEObjectEvents, out pCP);
+               m_ConnectionPoint = pCP;
                m_aEventSinkHelpers = new System.Collections.ArrayList();
           }
           [System.Runtime.InteropServices.ComVisible(true)]

@@ -14,8 +14,8 @@ namespace Microsoft.Office.Interop.Excel
     [ComVisibleAttribute(true)]
     [GuidAttribute("000208A6-0000-0000-C000-000000000046")]
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(4112)))]
-    [InterfaceTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     public interface Picture
     {
         
@@ -24,7 +24,7 @@ namespace Microsoft.Office.Interop.Excel
         [DispIdAttribute(148)]
         Application Application
         {
-            // The interface is dispatch-only (interface type 2), so each member is reached through
+            // The interface is dispatch-only (InterfaceIsIDispatch), so each member is reached through
             // IDispatch by its DispId. The id on each accessor must equal the id on its property,
             // or the call lands on a different member of the picture.
             [ComVisibleAttribute(true)]
@@ -227,12 +227,12 @@ namespace Microsoft.Office.Interop.Excel
         [DispIdAttribute(596)]
         string OnAction
         {
-            // TypeLibFunc value 64 marks this accessor hidden in the type library, but it can
+            // TypeLibFunc's FHidden flag marks this accessor hidden in the type library, but it can
             // still be called by DispId 596. The setter carries the same flag, so both halves of
             // the property stay hidden together.
             [ComVisibleAttribute(true)]
             [DispIdAttribute(596)]
-            [TypeLibFuncAttribute(((short)(64)))]
+            [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             get;
@@ -242,7 +242,7 @@ namespace Microsoft.Office.Interop.Excel
             [DispIdAttribute(596)]
             [param: InAttribute()]
             [param: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFuncAttribute(((short)(64)))]
+            [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
             [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
             set;
         }

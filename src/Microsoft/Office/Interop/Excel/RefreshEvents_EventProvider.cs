@@ -24,7 +24,7 @@ namespace Microsoft.Office.Interop.Excel
             UCOMIConnectionPoint pCP = null;
             System.Guid IID_RefreshEvents = new System.Guid(new System.Byte[]{27,68,2,0,0,0,0,0,192,0,0,0,0,0,0,70});
             m_ConnectionPointContainer.FindConnectionPoint(ref IID_RefreshEvents, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -3,10 +3,10 @@ namespace Microsoft.Office.Interop.Excel
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[TypeLibType(4112)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[Guid("000208A5-0000-0000-C000-000000000046")]
 	[ComImport]
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComVisible(true)]
 	public interface TextBoxes
 	{
@@ -45,7 +45,7 @@ namespace Microsoft.Office.Interop.Excel
 		[DispId(65539)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[ComVisible(true)]
-		[TypeLibFunc(1089)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void _Dummy3();
 
 		[ComVisible(true)]
@@ -109,7 +109,7 @@ namespace Microsoft.Office.Interop.Excel
 		[ComVisible(true)]
 		[DispId(65548)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1089)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void _Dummy12();
 
 		[DispId(127)]
@@ -137,7 +137,7 @@ namespace Microsoft.Office.Interop.Excel
 		[DispId(65551)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[ComVisible(true)]
-		[TypeLibFunc(1089)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void _Dummy15();
 
 		[ComVisible(true)]
@@ -147,9 +147,9 @@ namespace Microsoft.Office.Interop.Excel
 			[ComVisible(true)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			[DispId(596)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-			get; [ComVisible(true)][TypeLibFunc(64)][param: In][param: MarshalAs(UnmanagedType.BStr)][MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)][DispId(596)]
+			get; [ComVisible(true)][TypeLibFunc(TypeLibFuncFlags.FHidden)][param: In][param: MarshalAs(UnmanagedType.BStr)][MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)][DispId(596)]
 			set;
 		}
 
@@ -202,7 +202,7 @@ namespace Microsoft.Office.Interop.Excel
 		[ComVisible(true)]
 		[DispId(65558)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1089)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void _Dummy22();
 
 		[DispId(558)]
@@ -480,7 +480,7 @@ namespace Microsoft.Office.Interop.Excel
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[DispId(-4)]
 		[ComVisible(true)]
-		[TypeLibFunc(1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		System.Collections.IEnumerator GetEnumerator();
 	}
