@@ -88,7 +88,6 @@ namespace GARRODOR.Common
 		/// <returns>明文</returns>
 		public static string DesDecrypt(string strText, string sDecrKey)
 		{
-			Int32 intHex;
 			Int32 intCounter = strText.Length / 2;
 			byte[] inputByteArray = new byte[intCounter];
 			string sHex;
@@ -140,13 +139,13 @@ namespace GARRODOR.Common
 		public static string SHA1(string text)
 		{
 			System.Security.Cryptography.SHA1 sha1 = new SHA1CryptoServiceProvider();
-			byte[] md5Result = sha1.ComputeHash(Encoding.UTF8.GetBytes(text));
+			byte[] result = sha1.ComputeHash(Encoding.UTF8.GetBytes(text));
 			string sha1Text = "";
-			for (int i = 0; i < md5Result.Length; i++)
+			for (int i = 0; i < result.Length; i++)
 			{
-				if (md5Result[i] <= 0xf)
+				if (result[i] <= 0xf)
 					sha1Text += "0";
-				sha1Text += md5Result[i].ToString("x");
+				sha1Text += result[i].ToString("x");
 			}
 			return sha1Text;
 		}

@@ -107,7 +107,7 @@ namespace GARRODOR.Common
         /// <summary>
         /// 获得拼音
         /// </summary>
-        /// <param name="Text"></param>
+        /// <param name="text"></param>
         /// <returns></returns>
         public static string GetPY(string text)
         {
@@ -138,20 +138,16 @@ namespace GARRODOR.Common
             letterList.Add(new LetterItem("Y", 0XD1B9, 0XD4D0));
             letterList.Add(new LetterItem("Z", 0XD4D1, 0XD7F9));
 
-            string str = text;
-
-            for (int i = 0; i < str.Length; i++)
+            for (int i = 0; i < text.Length; i++)
             {
                 //中文字
-                char unit= str[i];
+                char unit= text[i];
                 byte[] array = Encoding.GetEncoding("GB2312").GetBytes(unit.ToString());
                 if (array.Length == 1)
                     s += unit.ToString().ToUpper();
                 else
                 {
-                    short s1 = (short)array[0];
-                    short s2 = (short)array[1];
-                    long asc = Convert.ToInt64(s1 * 256 + s2);
+                    long asc = array[0] * 256 + array[1];
                     foreach (LetterItem li in letterList)
                     {
                         if (asc >= li.MinValue && asc <= li.MaxValue)
@@ -167,10 +163,10 @@ namespace GARRODOR.Common
         /// </summary>
         /// <param name="comboBox"></param>
         /// <param name="dt"></param>
-        public static void LoadComboBox(ComboBox comboBox, DataTable dt, bool falg)
+        public static void LoadComboBox(ComboBox comboBox, DataTable dt, bool flag)
         {
             comboBox.Items.Clear();
-            if (falg)
+            if (flag)
             {
                 DataRow empty = dt.NewRow();
                 empty[comboBox.DisplayMember] = "";
@@ -624,14 +620,14 @@ namespace GARRODOR.Common
         /// <returns></returns>
         private static string GetCellStr(int r, int c)
         {
-            string row = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
+            string letters = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
             string rel = "";
             if (c >= 26)
             {
-                rel += row[c / 26 - 1];
+                rel += letters[c / 26 - 1];
             }
 
-            rel += row[c % 26];
+            rel += letters[c % 26];
             rel += r.ToString();
             return rel;
         }

@@ -35,8 +35,7 @@ namespace GARRODOR.DBUtility
                     cmd.CommandText = cmdText;
                     cmd.CommandType = CommandType.Text;
 
-                    int val = cmd.ExecuteNonQuery();
-                    return val;
+                    return cmd.ExecuteNonQuery();
                 }
             }
             /// <summary>
@@ -49,8 +48,7 @@ namespace GARRODOR.DBUtility
                 OleDbCommand cmd = conn.CreateCommand();
                 cmd.CommandText = cmdText;
                 cmd.CommandType = CommandType.Text;
-                OleDbDataReader rdr = cmd.ExecuteReader();
-                return rdr;
+                return cmd.ExecuteReader();
             }
             /// <summary>
             /// 执行语句返回第一行第一列的值
@@ -63,8 +61,7 @@ namespace GARRODOR.DBUtility
                 {
                     cmd.CommandText = cmdText;
                     cmd.CommandType = CommandType.Text;
-                    object val=cmd.ExecuteScalar();
-                    return val;
+                    return cmd.ExecuteScalar();
                 }
             }
 

@@ -71,7 +71,7 @@ namespace GARRODOR.Common.Controls
 				this.Value = DataGridView.EditingControl.Text;
 			}
 			if (KeyDown != null && DataGridView.CurrentCell is MyDataGridViewCell &&
-				this == (MyDataGridViewCell)DataGridView.CurrentCell)
+				this == DataGridView.CurrentCell)
 			{
 				KeyDown(sender, e);
 			}
@@ -84,7 +84,7 @@ namespace GARRODOR.Common.Controls
 				this.Value = DataGridView.EditingControl.Text;
 			}
 			if (KeyUp != null && DataGridView.CurrentCell is MyDataGridViewCell &&
-				this == (MyDataGridViewCell)DataGridView.CurrentCell)
+				this == DataGridView.CurrentCell)
 			{
 				KeyUp(sender, e);
 			}
@@ -97,7 +97,7 @@ namespace GARRODOR.Common.Controls
 				this.Value = DataGridView.EditingControl.Text;
 			}
 			if (Click != null && DataGridView.CurrentCell is MyDataGridViewCell &&
-				this == (MyDataGridViewCell)DataGridView.CurrentCell)
+				this == DataGridView.CurrentCell)
 			{
 				Click(sender, e);
 			}
@@ -106,7 +106,7 @@ namespace GARRODOR.Common.Controls
 		protected void CellDoubleClick(object sender, EventArgs e)
 		{
 			if (DoubleClick != null && DataGridView.CurrentCell is MyDataGridViewCell &&
-				this == (MyDataGridViewCell)DataGridView.CurrentCell)
+				this == DataGridView.CurrentCell)
 			{
 				DoubleClick(sender, e);
 			}
@@ -115,7 +115,7 @@ namespace GARRODOR.Common.Controls
 		protected void CellKeyPress(object sender, KeyPressEventArgs e)
 		{
 			if (KeyPress != null && DataGridView.CurrentCell is MyDataGridViewCell &&
-				this == (MyDataGridViewCell)DataGridView.CurrentCell)
+				this == DataGridView.CurrentCell)
 			{
 				KeyPress(sender, e);
 			}
